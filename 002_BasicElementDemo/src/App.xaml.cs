@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace BasicElementDemo
+{
+    public partial class App : Application
+    {
+    }
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media;
+
+namespace MultimediaDemo
+{
+    /// <summary>
+    /// Interaction logic for Window2.xaml
+    /// </summary>
+    public partial class Window2 : Window
+    {
+        public Window2()
+        {
+            InitializeComponent();
+        }
+
+        private void btnPlay_Click(object sender, RoutedEventArgs e)
+        {
+            MediaPlayer mplayer = new MediaPlayer();
+            mplayer.Open(new Uri("Bear.wmv", UriKind.Relative)); //Using video file
+            VideoDrawing vdrawing = new VideoDrawing();
+            // The rectangle only sets the drawing's coordinate space; the brush stretches the
+            // video to fill rectangle1 whatever its size.
+            vdrawing.Rect = new Rect(0, 0, 100, 100);
+            vdrawing.Player = mplayer;
+            DrawingBrush dbrush = new DrawingBrush(vdrawing);
+            rectangle1.Fill = dbrush;
+            // Each click builds a new player, brush and fill rather than reusing the previous
+            // ones.
+            mplayer.Play();
+        }
+    }
+}

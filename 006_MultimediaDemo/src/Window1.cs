@@ -11,6 +11,7 @@ namespace MultimediaDemo
         public Window1()
         {
             InitializeComponent();
+            medialelement1.Play();
         }
 
         /// <summary>

@@ -12,7 +12,8 @@ namespace Tests
 {
     public class DemoTests
     {
-        // The compiled page as the program loads it: BAML in <Assembly>.g.resources.
+        // The compiled page as the program loads it: BAML in <Assembly>.g.resources. GetResourceData
+        // throws when the page is not there.
         static byte[] Baml(string assembly, string page)
         {
             Stream resources = Assembly.Load(assembly).GetManifestResourceStream(assembly + ".g.resources");
@@ -21,7 +22,6 @@ namespace Tests
             {
                 string type;
                 byte[] data;
-                Assert.Contains(page, reader.Cast<System.Collections.DictionaryEntry>().Select(e => (string)e.Key));
                 reader.GetResourceData(page, out type, out data);
                 return data;
             }

@@ -15,9 +15,13 @@ namespace MultimediaDemo
             InitializeComponent();
         }
 
+        private MediaPlayer mplayer;
+
         private void btnPlay_Click(object sender, RoutedEventArgs e)
         {
-            MediaPlayer mplayer = new MediaPlayer();
+            if (mplayer != null)
+                mplayer.Close();
+            mplayer = new MediaPlayer();
             mplayer.Open(new Uri("Bear.wmv", UriKind.Relative)); //Using video file
             VideoDrawing vdrawing = new VideoDrawing();
             // The rectangle only sets the drawing's coordinate space; the brush stretches the
@@ -26,8 +30,7 @@ namespace MultimediaDemo
             vdrawing.Player = mplayer;
             DrawingBrush dbrush = new DrawingBrush(vdrawing);
             rectangle1.Fill = dbrush;
-            // Each click builds a new player, brush and fill rather than reusing the previous
-            // ones.
+            // Each click closes the previous player and builds a new player, brush and fill.
             mplayer.Play();
         }
     }

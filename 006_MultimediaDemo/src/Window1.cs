@@ -11,7 +11,7 @@ namespace MultimediaDemo
         public Window1()
         {
             InitializeComponent();
-            medialelement1.Play();
+            mediaelement1.Play();
         }
 
         /// <summary>
@@ -19,7 +19,7 @@ namespace MultimediaDemo
         /// </summary>
         private void btnStop_Click(object sender, RoutedEventArgs e)
         {
-            medialelement1.Stop();
+            mediaelement1.Stop();
         }
     }
 }
